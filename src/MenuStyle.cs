@@ -1,0 +1,6 @@
+namespace Valkyria.Modules.Render
+{
+    internal class MenuStyle
+    {
+    }
+}
